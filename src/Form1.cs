@@ -18,6 +18,16 @@ namespace AutoSearchLP
             InitializeComponent();                               
         }
 
+        // Mono's shell-execute never hands a web address on to xdg-open, so on Unix the address
+        // goes to xdg-open itself, quoted as one argument so that its spaces reach it as they are.
+        private static void OpenInBrowser(string address)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                System.Diagnostics.Process.Start("xdg-open", "\"" + address + "\"");
+            else
+                System.Diagnostics.Process.Start(address);
+        }
+
         private void Form1_Load(object sender, EventArgs e)
         {
 
@@ -43,7 +53,7 @@ namespace AutoSearchLP
                 // The phrase is appended to the URL without encoding. Words must be joined with
                 // "+" to act as spaces, which matches the instructions label. A trailing space is
                 // sent as it is.
-                System.Diagnostics.Process.Start("https://www.bing.com/search?q=" + newstringsearch);   // launches browser, then sleeps 3 second before moving to next item in list
+                OpenInBrowser("https://www.bing.com/search?q=" + newstringsearch);   // launches browser, then sleeps 3 second before moving to next item in list
                 // Thread.Sleep runs on the UI thread, so the form cannot repaint or accept clicks
                 // until the whole list is done. With 31 phrases that is about 93 seconds.
                 System.Threading.Thread.Sleep(3000);
@@ -58,7 +68,7 @@ namespace AutoSearchLP
                 for (int i = 0; i < counterItems; i++)
                 {
                     string newstringsearch = SearchTerms.Items[i].ToString();
-                    System.Diagnostics.Process.Start("https://www.google.com/search?q=" + newstringsearch);   // launches browser, then sleeps 3 second before moving to next item in list
+                    OpenInBrowser("https://www.google.com/search?q=" + newstringsearch);   // launches browser, then sleeps 3 second before moving to next item in list
                     System.Threading.Thread.Sleep(3000);
                 }
             }
@@ -72,7 +82,7 @@ namespace AutoSearchLP
                 {
                     string newstringsearch = SearchTerms.Items[i].ToString();
                     // This engine takes the phrase in the p parameter, not q like the others.
-                    System.Diagnostics.Process.Start("https://search.yahoo.com/search?p=" + newstringsearch);   // launches browser, then sleeps 3 second before moving to next item in list
+                    OpenInBrowser("https://search.yahoo.com/search?p=" + newstringsearch);   // launches browser, then sleeps 3 second before moving to next item in list
                     System.Threading.Thread.Sleep(3000);
                 }
             }
@@ -87,7 +97,7 @@ namespace AutoSearchLP
                     string newstringsearch = SearchTerms.Items[i].ToString();
                     // Only the q parameter carries the phrase. The other query parameters are sent
                     // the same way every time.
-                    System.Diagnostics.Process.Start("https://www.ask.com/web?o=0&l=dir&qo=serpSearchTopBox&q=" + newstringsearch);
+                    OpenInBrowser("https://www.ask.com/web?o=0&l=dir&qo=serpSearchTopBox&q=" + newstringsearch);
                     System.Threading.Thread.Sleep(3000);
                     
                 }
@@ -101,7 +111,7 @@ namespace AutoSearchLP
                 for (int i = 0; i < counterItems; i++)
                 {
                     string newstringsearch = SearchTerms.Items[i].ToString();
-                    System.Diagnostics.Process.Start("https://search.aol.com/aol/search?q="+ newstringsearch);   // launches browser, then sleeps 3 second before moving to next item in list
+                    OpenInBrowser("https://search.aol.com/aol/search?q="+ newstringsearch);   // launches browser, then sleeps 3 second before moving to next item in list
                     System.Threading.Thread.Sleep(3000);
                 }
             }
@@ -114,7 +124,7 @@ namespace AutoSearchLP
                 for (int i = 0; i < counterItems; i++)
                 {
                     string newstringsearch = SearchTerms.Items[i].ToString();
-                    System.Diagnostics.Process.Start("https://duckduckgo.com/?q=" + newstringsearch);   // launches browser, then sleeps 3 second before moving to next item in list
+                    OpenInBrowser("https://duckduckgo.com/?q=" + newstringsearch);   // launches browser, then sleeps 3 second before moving to next item in list
                     System.Threading.Thread.Sleep(3000);
                 }
             }
@@ -178,7 +188,7 @@ namespace AutoSearchLP
             for (int i = 0; i < counterItems; i++)
             {
                 string newstringsearch = SearchTerms.Items[i].ToString();
-                System.Diagnostics.Process.Start("https://duckduckgo.com/?q=" + newstringsearch);   // launches browser, then sleeps 3 second before moving to next item in list
+                OpenInBrowser("https://duckduckgo.com/?q=" + newstringsearch);   // launches browser, then sleeps 3 second before moving to next item in list
                 System.Threading.Thread.Sleep(3000);
             }
 
@@ -186,35 +196,35 @@ namespace AutoSearchLP
             for (int i = 0; i < counterItems; i++)
             {
                 string newstringsearch = SearchTerms.Items[i].ToString();
-                System.Diagnostics.Process.Start("https://search.aol.com/aol/search?q=" + newstringsearch);   // launches browser, then sleeps 3 second before moving to next item in list
+                OpenInBrowser("https://search.aol.com/aol/search?q=" + newstringsearch);   // launches browser, then sleeps 3 second before moving to next item in list
                 System.Threading.Thread.Sleep(3000);
             }
             // ASK
             for (int i = 0; i < counterItems; i++)
             {
                 string newstringsearch = SearchTerms.Items[i].ToString();
-                System.Diagnostics.Process.Start("https://www.ask.com/web?o=0&l=dir&qo=serpSearchTopBox&q=" + newstringsearch);
+                OpenInBrowser("https://www.ask.com/web?o=0&l=dir&qo=serpSearchTopBox&q=" + newstringsearch);
                 System.Threading.Thread.Sleep(3000);
             }
             // Yahoo
             for (int i = 0; i < counterItems; i++)
             {
                 string newstringsearch = SearchTerms.Items[i].ToString();
-                System.Diagnostics.Process.Start("https://search.yahoo.com/search?p=" + newstringsearch);   // launches browser, then sleeps 3 second before moving to next item in list
+                OpenInBrowser("https://search.yahoo.com/search?p=" + newstringsearch);   // launches browser, then sleeps 3 second before moving to next item in list
                 System.Threading.Thread.Sleep(3000);
             }
             // Google
             for (int i = 0; i < counterItems; i++)
             {
                 string newstringsearch = SearchTerms.Items[i].ToString();
-                System.Diagnostics.Process.Start("https://www.google.com/search?q=" + newstringsearch);   // launches browser, then sleeps 3 second before moving to next item in list
+                OpenInBrowser("https://www.google.com/search?q=" + newstringsearch);   // launches browser, then sleeps 3 second before moving to next item in list
                 System.Threading.Thread.Sleep(3000);
             }
             //Bing
             for (int i = 0; i < counterItems; i++)
             {
                 string newstringsearch = SearchTerms.Items[i].ToString();
-                System.Diagnostics.Process.Start("https://www.bing.com/search?q=" + newstringsearch);   // launches browser, then sleeps 3 second before moving to next item in list
+                OpenInBrowser("https://www.bing.com/search?q=" + newstringsearch);   // launches browser, then sleeps 3 second before moving to next item in list
                 System.Threading.Thread.Sleep(3000);
             }
         }

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -40,6 +41,28 @@ namespace AutoSearchLP.Tests
             Click(form, button);
             timer.Dispose();
             return message;
+        }
+
+        // Clicks the buttons with the browser stand-in (stubs/xdg-open) first on PATH, and returns
+        // the addresses that it was handed, in order.
+        static string[] Opened(Form1 form, params string[] buttons)
+        {
+            string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs"));
+            string log = Path.GetTempFileName();
+            Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("BROWSER_LOG", log);
+            foreach (string button in buttons) Click(form, button);
+            string[] opened = File.ReadAllLines(log);
+            File.Delete(log);
+            return opened;
+        }
+
+        static Form1 OpenWith(params string[] phrases)
+        {
+            var form = Open();
+            List(form).Items.Clear();
+            List(form).Items.AddRange(phrases);
+            return form;
         }
 
         [Fact]
@@ -90,6 +113,46 @@ namespace AutoSearchLP.Tests
                 ClickAndAnswer(form, "buttonDelete", DialogResult.Yes);
                 Assert.Equal(30, list.Items.Count);
                 Assert.DoesNotContain("Jo+Jorgensen+Libertarian", list.Items.Cast<object>());
+            }
+        }
+        [Fact]
+        public void EachEngineButtonOpensEveryPhraseInListOrder()
+        {
+            using (var form = OpenWith("a+b", "c d "))
+            {
+                Assert.Equal(new[] {
+                    "https://www.google.com/search?q=a+b", "https://www.google.com/search?q=c d ",
+                    "https://duckduckgo.com/?q=a+b", "https://duckduckgo.com/?q=c d ",
+                    "https://www.bing.com/search?q=a+b", "https://www.bing.com/search?q=c d ",
+                    "https://search.yahoo.com/search?p=a+b", "https://search.yahoo.com/search?p=c d ",
+                    "https://www.ask.com/web?o=0&l=dir&qo=serpSearchTopBox&q=a+b", "https://www.ask.com/web?o=0&l=dir&qo=serpSearchTopBox&q=c d ",
+                    "https://search.aol.com/aol/search?q=a+b", "https://search.aol.com/aol/search?q=c d ",
+                }, Opened(form, "buttonGoogle", "button1Duck", "buttonBing", "buttonYahoo", "buttonASK", "buttonAOL"));
+            }
+        }
+
+        [Fact]
+        public void SearchAllRunsTheEnginesInItsOrderOverTheWholeList()
+        {
+            using (var form = OpenWith("x", "y"))
+            {
+                Assert.Equal(new[] {
+                    "https://duckduckgo.com/?q=x", "https://duckduckgo.com/?q=y",
+                    "https://search.aol.com/aol/search?q=x", "https://search.aol.com/aol/search?q=y",
+                    "https://www.ask.com/web?o=0&l=dir&qo=serpSearchTopBox&q=x", "https://www.ask.com/web?o=0&l=dir&qo=serpSearchTopBox&q=y",
+                    "https://search.yahoo.com/search?p=x", "https://search.yahoo.com/search?p=y",
+                    "https://www.google.com/search?q=x", "https://www.google.com/search?q=y",
+                    "https://www.bing.com/search?q=x", "https://www.bing.com/search?q=y",
+                }, Opened(form, "buttonSearchAll"));
+            }
+        }
+
+        [Fact]
+        public void AnEmptyListOpensNothing()
+        {
+            using (var form = OpenWith())
+            {
+                Assert.Empty(Opened(form, "buttonGoogle", "button1Duck", "buttonBing", "buttonYahoo", "buttonASK", "buttonAOL", "buttonSearchAll"));
             }
         }
     }
