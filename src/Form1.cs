@@ -19,11 +19,12 @@ namespace AutoSearchLP
         }
 
         // Mono's shell-execute never hands a web address on to xdg-open, so on Unix the address
-        // goes to xdg-open itself, quoted as one argument so that its spaces reach it as they are.
+        // goes to xdg-open itself, quoted as one argument, with its own quotes and backslashes
+        // escaped, so that its spaces and quotes reach it as they are.
         private static void OpenInBrowser(string address)
         {
             if (Environment.OSVersion.Platform == PlatformID.Unix)
-                System.Diagnostics.Process.Start("xdg-open", "\"" + address + "\"");
+                System.Diagnostics.Process.Start("xdg-open", "\"" + address.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"");
             else
                 System.Diagnostics.Process.Start(address);
         }

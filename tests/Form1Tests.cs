@@ -118,15 +118,15 @@ namespace AutoSearchLP.Tests
         [Fact]
         public void EachEngineButtonOpensEveryPhraseInListOrder()
         {
-            using (var form = OpenWith("a+b", "c d "))
+            using (var form = OpenWith("\"a+b\"", "c d "))
             {
                 Assert.Equal(new[] {
-                    "https://www.google.com/search?q=a+b", "https://www.google.com/search?q=c d ",
-                    "https://duckduckgo.com/?q=a+b", "https://duckduckgo.com/?q=c d ",
-                    "https://www.bing.com/search?q=a+b", "https://www.bing.com/search?q=c d ",
-                    "https://search.yahoo.com/search?p=a+b", "https://search.yahoo.com/search?p=c d ",
-                    "https://www.ask.com/web?o=0&l=dir&qo=serpSearchTopBox&q=a+b", "https://www.ask.com/web?o=0&l=dir&qo=serpSearchTopBox&q=c d ",
-                    "https://search.aol.com/aol/search?q=a+b", "https://search.aol.com/aol/search?q=c d ",
+                    "https://www.google.com/search?q=\"a+b\"", "https://www.google.com/search?q=c d ",
+                    "https://duckduckgo.com/?q=\"a+b\"", "https://duckduckgo.com/?q=c d ",
+                    "https://www.bing.com/search?q=\"a+b\"", "https://www.bing.com/search?q=c d ",
+                    "https://search.yahoo.com/search?p=\"a+b\"", "https://search.yahoo.com/search?p=c d ",
+                    "https://www.ask.com/web?o=0&l=dir&qo=serpSearchTopBox&q=\"a+b\"", "https://www.ask.com/web?o=0&l=dir&qo=serpSearchTopBox&q=c d ",
+                    "https://search.aol.com/aol/search?q=\"a+b\"", "https://search.aol.com/aol/search?q=c d ",
                 }, Opened(form, "buttonGoogle", "button1Duck", "buttonBing", "buttonYahoo", "buttonASK", "buttonAOL"));
             }
         }
